@@ -1,0 +1,131 @@
+namespace JALNORO
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Reflection;
+    using ProtoBuf;
+
+    /// <summary>
+    /// Base for every response message. Its constructor pre-fills serialized reference fields so
+    /// readers don't meet null for absent sub-objects.
+    /// </summary>
+    public abstract class AbsAPIResponse : IResponse
+    {
+        /// <summary>
+        /// This runs before the subclass constructor body, so a subclass can still replace these
+        /// defaults.
+        /// </summary>
+        public AbsAPIResponse()
+        {
+            Type type = base.GetType();
+            PropertyInfo[] properties = type.GetProperties();
+            foreach (PropertyInfo info in properties)
+            {
+                // Only properties marked ProtoMember are filled. Other properties keep their
+                // defaults.
+                if (Attribute.GetCustomAttribute(info, typeof(ProtoMemberAttribute)) != null)
+                {
+                    Type returnType = info.GetGetMethod().ReturnType;
+                    // Strings and value types such as bool or uint have no parameterless
+                    // constructor, so they are skipped: strings stay null and numbers stay zero.
+                    ConstructorInfo constructor = returnType.GetConstructor(new Type[0]);
+                    MethodInfo setMethod = info.GetSetMethod();
+                    // Read-only properties are skipped as well.
+                    if ((constructor != null) && (setMethod != null))
+                    {
+                        object obj2 = constructor.Invoke(null);
+                        if (obj2 != null)
+                        {
+                            setMethod.Invoke(this, new object[] { obj2 });
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same lookup as on the request side, but done against APIResponse. It returns
+        /// NONE_DECLARE when this response type has no attributed property there.
+        /// </summary>
+        public API GetAPI()
+        {
+            Type type = typeof(APIResponse);
+            foreach (PropertyInfo info in type.GetProperties())
+            {
+                MethodInfo getMethod = info.GetGetMethod();
+                if (getMethod.ReturnType == base.GetType())
+                {
+                    APIMethod customAttribute = (APIMethod) Attribute.GetCustomAttribute(info, typeof(APIMethod));
+                    if (customAttribute != null)
+                    {
+                        return customAttribute.Name;
+                    }
+                }
+            }
+            return API.NONE_DECLARE;
+        }
+
+        /// <summary>
+        /// Unlike the request version, this prints the response's own properties under its type
+        /// name.
+        /// </summary>
+        public override string ToString()
+        {
+            Type type = base.GetType();
+            PropertyInfo[] properties = type.GetProperties();
+            string str = string.Empty;
+            foreach (PropertyInfo info in properties)
+            {
+                string name = info.Name;
+                if (info.PropertyType.IsGenericType && (info.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
+                {
+                    str = str + "," + (name + "=[");
+                    string str3 = string.Empty;
+                    // A null list property throws here. The constructor fills ProtoMember lists,
+                    // but other lists can still be null.
+                    IEnumerator enumerator = ((IList) info.GetGetMethod().Invoke(this, null)).GetEnumerator();
+                    try
+                    {
+                        while (enumerator.MoveNext())
+                        {
+                            object current = enumerator.Current;
+                            // List items are joined with no separator, unlike the request format.
+                            str3 = str3 + current.ToString();
+                        }
+                    }
+                    finally
+                    {
+                        IDisposable disposable = enumerator as IDisposable;
+                        if (disposable != null)
+                        {
+                            disposable.Dispose();
+                        }
+                    }
+                    str = str + str3 + "]";
+                }
+                else
+                {
+                    object obj3 = info.GetGetMethod().Invoke(this, null);
+                    string str4 = null;
+                    if (obj3 != null)
+                    {
+                        str4 = obj3.ToString();
+                    }
+                    str = str + "," + (name + "=" + str4);
+                }
+            }
+            // As on the request side, braces inside any value make string.Format throw.
+            return string.Format("[" + type.Name + "]" + str, new object[0]);
+        }
+
+        /// <summary>
+        /// The hook for response-against-request checks. It returns null, meaning no error, unless
+        /// a subclass overrides it.
+        /// </summary>
+        public virtual APIError ValidateData(IRequest IRequest)
+        {
+            return null;
+        }
+    }
+}

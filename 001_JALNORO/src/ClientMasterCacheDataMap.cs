@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace JALNORO
+{
+	/// <summary>
+	/// クライアントのマスターデータキャッシュマップ
+	/// </summary>
+	[ProtoBuf.ProtoContract]
+	[System.Reflection.DefaultMember("Item")]
+	public class ClientMasterCacheDataMap : AbsDTODictionary<string, ClientMasterCacheData>
+	{
+
+	}
+}
