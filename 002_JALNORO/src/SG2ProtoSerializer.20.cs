@@ -854,7 +854,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 							// of varints. HasSubValue stays true until that block's length is used
 							// up, so an empty block adds nothing.
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								list4.Add(reader.ReadUInt32());
 							}

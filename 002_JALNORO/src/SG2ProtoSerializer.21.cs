@@ -242,13 +242,13 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // held, 0 for a new instance.
         if (__val_of_searchUserId != 0u)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__val_of_searchUserId, writer);
         }
         uint __val_of_giftCount = instance.giftCount;
         if (__val_of_giftCount != 0u)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__val_of_giftCount, writer);
         }
         long __val_of_giftCheckTime = instance.giftCheckTime;
@@ -256,7 +256,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // ten bytes; zero is omitted like the other defaults.
         if (__val_of_giftCheckTime != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__val_of_giftCheckTime, writer);
         }
         // Field numbers 1 to 5 fix the wire contract; the member name is only used here and
@@ -264,13 +264,13 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         long __val_of_activceUserCacheTime = instance.activceUserCacheTime;
         if (__val_of_activceUserCacheTime != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__val_of_activceUserCacheTime, writer);
         }
         long __val_of_questStartTime = instance.questStartTime;
         if (__val_of_questStartTime != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__val_of_questStartTime, writer);
         }
     }
@@ -463,7 +463,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         uint __val_of_start = instance.start;
         if (__val_of_start != 0u)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__val_of_start, writer);
         }
     }
@@ -496,13 +496,13 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         uint __val_of_start = instance.start;
         if (__val_of_start != 0u)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__val_of_start, writer);
         }
         uint __val_of_complete = instance.complete;
         if (__val_of_complete != 0u)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__val_of_complete, writer);
         }
     }
@@ -540,13 +540,13 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // both are omitted on write.
         if (__val_of_start != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__val_of_start, writer);
         }
         long __val_of_end = instance.end;
         if (__val_of_end != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__val_of_end, writer);
         }
     }

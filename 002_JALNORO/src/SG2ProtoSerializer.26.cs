@@ -146,13 +146,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// as zero because the field is absent.
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		uint num2 = value.drawCount;
 		if (num2 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num2, writer);
 		}
 	}
@@ -635,7 +635,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = value.gachaSeriesId;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		List<uint> list = value.gachaIds;
@@ -647,7 +647,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// Each id gets its own header, which the reader accepts alongside the packed form.
 		foreach (uint item in list2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(item, writer);
 		}
 	}
@@ -697,7 +697,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// HasSubValue stops at the end of the packed block, so an empty block adds
 					// nothing but still leaves the list attached when none existed before.
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadUInt32());
 					}
@@ -739,7 +739,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = value.gachaSeriesId;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		List<uint> list = value.gachaIds;
@@ -750,7 +750,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		List<uint> list2 = list;
 		foreach (uint item in list2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(item, writer);
 		}
 	}
@@ -797,7 +797,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadUInt32());
 					}

@@ -109,7 +109,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		// Zero is the wire default and is not written. On read, an absent field leaves the member
 		// at whatever value it already had, so zero only appears when the object started at zero.
 		if(giftCount != 0U) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(giftCount, writer);
 		}
 	}
@@ -224,7 +224,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		
 		// A checkTime of 0 is not sent, so the receiver cannot tell 0 from an absent value.
 		if(checkTime != 0L) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(checkTime, writer);
 		}
 	}
@@ -270,7 +270,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		
 		// Only true is written. A false value is conveyed by the field being absent.
 		if(changed) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(changed, writer);
 		}
 		var gifts = ((List<JALNORO.UserGiftData>) (obj.userGifts));
@@ -469,7 +469,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		var isForce = ((bool) (obj.isForce));
 		
 		if(isForce) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isForce, writer);
 		}
 	}
@@ -538,14 +538,14 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		var changed = ((bool) (obj.changed));
 		
 		if(changed) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(changed, writer);
 		}
 		var unreceivedCount = ((uint) (obj.unreceivedCount));
 		
 		// A zero unreceivedCount is omitted, in the same way as the other defaults.
 		if(unreceivedCount != 0U) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(unreceivedCount, writer);
 		}
 		var gifts = ((List<JALNORO.UserGiftData>) (obj.userGifts));

@@ -23,25 +23,25 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val = obj.level;
         if(val != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
         uint val2 = obj.exp;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
         }
         uint val3 = obj.limitOverCount;
         if(val3 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
         }
         uint val4 = obj.luck;
         if(val4 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
         }
         // A value of 0.0 is skipped. Negative zero also compares equal to 0.0, so it is dropped
@@ -180,7 +180,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val = obj.invitationId;
         if(val != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -218,7 +218,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val = obj.invitationCount;
         if(val != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -311,7 +311,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val = obj.searchUserId;
         if(val != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -349,7 +349,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val = obj.invitationId;
         if(val != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -388,7 +388,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         {
             // The payload field number is 10, not 1, so field numbers 1–9 are not used by this
             // message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
     }
@@ -532,7 +532,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         int val = obj.Line;
         if(val != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
     }
@@ -632,7 +632,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         uint val2 = obj.inviteId;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
         }
     }
@@ -677,7 +677,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         bool val = obj.success;
         if(val)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
         }
     }

@@ -7,7 +7,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // Zero is the default and is never written, so a reader leaves PokerHand at whatever the
         // object already held rather than setting it to zero.
         if(num != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
     }
@@ -62,7 +62,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // expectDecreaseCost is unsigned. A value of zero is indistinguishable from absent once on
         // the wire.
         if(num != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         }
     }
@@ -84,7 +84,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool success = obj.success;
         // Only true is written, so false and missing read back the same.
         if(success) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(success, writer);
         }
         global::JALNORO.UserPointData zkStone = obj.zkStone;
@@ -177,7 +177,7 @@ public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool protects = obj.protects;
         // Only true is written, as with success. A false protects value sends only accessoryId.
         if(protects) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(protects, writer);
         }
     }

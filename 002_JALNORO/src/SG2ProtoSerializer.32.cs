@@ -392,25 +392,25 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// = 5 write only field 2.
 		if (enemyHitpointTo != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(enemyHitpointTo, b);
 		}
 		uint hitpointCoefficient = a.hitpointCoefficient;
 		if (hitpointCoefficient != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(hitpointCoefficient, b);
 		}
 		uint attackCoefficient = a.attackCoefficient;
 		if (attackCoefficient != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(attackCoefficient, b);
 		}
 		uint coefficientValueType = a.coefficientValueType;
 		if (coefficientValueType != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(coefficientValueType, b);
 		}
 	}
@@ -506,19 +506,19 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// A zero fixedDamage is omitted and reads back as the target's current value.
 		if (fixedDamage != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(fixedDamage, b);
 		}
 		uint defenseCoefficient = a.defenseCoefficient;
 		if (defenseCoefficient != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(defenseCoefficient, b);
 		}
 		uint coefficientValueType = a.coefficientValueType;
 		if (coefficientValueType != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(coefficientValueType, b);
 		}
 	}
@@ -600,19 +600,19 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint bonusType = a.bonusType;
 		if (bonusType != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(bonusType, b);
 		}
 		uint valueType = a.valueType;
 		if (valueType != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(valueType, b);
 		}
 		uint value = a.value;
 		if (value != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(value, b);
 		}
 	}
@@ -695,13 +695,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint maxLimit = a.maxLimit;
 		if (maxLimit != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(maxLimit, b);
 		}
 		uint initLimit = a.initLimit;
 		if (initLimit != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(initLimit, b);
 		}
 	}

@@ -17,7 +17,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 				// Field numbers are the wire contract and must stay paired with the matching case
 				// in Read. For example, field 1 as a varint gives a one-byte tag, (1 << 3) | 0 =
 				// 8.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Unsigned varints use 7 bits per byte. For example, 1 takes one byte and 300
 				// takes two.
 				ProtoWriter.WriteUInt32(val, dest);
@@ -26,175 +26,175 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{ // range
 			uint val = instance.range;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minAttackNum
 			uint val = instance.minAttackNum;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxAttackNum
 			uint val = instance.maxAttackNum;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // attackValue
 			uint val = instance.attackValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // recoverValue
 			uint val = instance.recoverValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // category
 			uint val = instance.category;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // upValueType
 			uint val = instance.upValueType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // enemyRace
 			uint val = instance.enemyRace;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // attackUpValue
 			uint val = instance.attackUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // defenseUpValue
 			uint val = instance.defenseUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // supportUpValue
 			uint val = instance.supportUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // recoverUpValue
 			uint val = instance.recoverUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // criticalHitUpValue
 			uint val = instance.criticalHitUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // criticalDamageUpValue
 			uint val = instance.criticalDamageUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // activeSkillPowerUpValue
 			uint val = instance.activeSkillPowerUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // enemyRaceDamageUpValue
 			uint val = instance.enemyRaceDamageUpValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // attackDownValue
 			uint val = instance.attackDownValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // defenseDownValue
 			uint val = instance.defenseDownValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // badStatusType
 			uint val = instance.badStatusType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // probabilityValue
 			uint val = instance.probabilityValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // durationTurn
 			uint val = instance.durationTurn;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // downValueType
 			uint val = instance.downValueType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // valueType
 			uint val = instance.valueType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // cureBadStatusType
 			uint val = instance.cureBadStatusType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // cureBadStatusProbabilityValue
 			uint val = instance.cureBadStatusProbabilityValue;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -423,7 +423,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{ // cardNumber
 			uint val = instance.cardNumber;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -455,147 +455,147 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{ // jobType
 			uint val = instance.jobType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // rarity
 			uint val = instance.rarity;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minHitpoint
 			uint val = instance.minHitpoint;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxHitpoint
 			uint val = instance.maxHitpoint;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // limitOverMaxHitpoint
 			uint val = instance.limitOverMaxHitpoint;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minAttack
 			uint val = instance.minAttack;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxAttack
 			uint val = instance.maxAttack;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // limitOverMaxAttack
 			uint val = instance.limitOverMaxAttack;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minDefense
 			uint val = instance.minDefense;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxDefense
 			uint val = instance.maxDefense;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // limitOverMaxDefense
 			uint val = instance.limitOverMaxDefense;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minSupport
 			uint val = instance.minSupport;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxSupport
 			uint val = instance.maxSupport;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // limitOverMaxSupport
 			uint val = instance.limitOverMaxSupport;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // minRecover
 			uint val = instance.minRecover;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // maxRecover
 			uint val = instance.maxRecover;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // limitOverMaxRecover
 			uint val = instance.limitOverMaxRecover;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // frontSkillId
 			uint val = instance.frontSkillId;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // middleSkillId
 			uint val = instance.middleSkillId;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // backSkillId
 			uint val = instance.backSkillId;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // activeSkillId
 			uint val = instance.activeSkillId;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -629,14 +629,14 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{ // fixedSellPrice
 			uint val = instance.fixedSellPrice;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // fixedEnhanceExp
 			uint val = instance.fixedEnhanceExp;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -712,14 +712,14 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{ // weaponType
 			uint val = instance.weaponType;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // evolvedCount
 			uint val = instance.evolvedCount;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -740,14 +740,14 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 			// Field 42 is not written, so scale size goes straight to 43.
 			uint val = instance.scaleSize;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(43, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
 		{ // criticalHitProbability
 			uint val = instance.criticalHitProbability;
 			if (val != default(uint)) {
-				ProtoWriter.WriteFieldHeader(44, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -756,7 +756,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 			// told apart from a missing one.
 			long val = instance.releasedAt;
 			if (val != default(long)) {
-				ProtoWriter.WriteFieldHeader(45, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
 				// The signed value is written as a plain varint, not zigzag-encoded. Small
 				// positive values stay short, but any negative value takes the full ten bytes, for
 				// example -1.

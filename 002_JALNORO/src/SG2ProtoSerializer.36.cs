@@ -254,13 +254,13 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         uint conditionType = data.conditionType;
         if (conditionType != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(conditionType, writer);
         }
         uint type = data.type;
         if (type != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
         }
         // Signed 64-bit values are written as plain varints; a negative value takes the full ten
@@ -268,19 +268,19 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         long start = data.start;
         if (start != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(start, writer);
         }
         long end = data.end;
         if (end != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(end, writer);
         }
         uint stageId = data.stageId;
         if (stageId != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(stageId, writer);
         }
         global::JALNORO.StageStatus value = data.status;
@@ -296,19 +296,19 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         uint dayOfWeek = data.dayOfWeek;
         if (dayOfWeek != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(dayOfWeek, writer);
         }
         uint min = data.min;
         if (min != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(min, writer);
         }
         uint max = data.max;
         if (max != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(max, writer);
         }
     }
@@ -438,13 +438,13 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         uint consumptionType = data.consumptionType;
         if (consumptionType != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(consumptionType, writer);
         }
         uint price = data.price;
         if (price != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(price, writer);
         }
     }
@@ -512,7 +512,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < list2.Count; i++)
             {
                 uint num = list2[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
             }
         }
@@ -609,7 +609,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Reads varints until the length-delimited block is exhausted; an empty block
                     // adds nothing but still leaves a non-null list on the record.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                     {
                         value.Add(reader.ReadUInt32());
                     }
@@ -714,7 +714,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         uint continentId = data.continentId;
         if (continentId != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(continentId, writer);
         }
         List<uint> list = data.areaList;
@@ -724,7 +724,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < list2.Count; i++)
             {
                 uint num = list2[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
             }
         }
@@ -735,7 +735,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int j = 0; j < list4.Count; j++)
             {
                 uint num2 = list4[j];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
             }
         }
@@ -746,7 +746,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int k = 0; k < list6.Count; k++)
             {
                 uint num3 = list6[k];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
             }
         }
@@ -766,26 +766,26 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         uint storyBackgroundId = data.storyBackgroundId;
         if (storyBackgroundId != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(storyBackgroundId, writer);
         }
         uint risk = data.risk;
         if (risk != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(risk, writer);
         }
         uint xenoMateriaId = data.xenoMateriaId;
         if (xenoMateriaId != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(xenoMateriaId, writer);
         }
         // A zero date is treated as unset and is not written.
         long releasedDate = data.releasedDate;
         if (releasedDate != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(releasedDate, writer);
         }
     }

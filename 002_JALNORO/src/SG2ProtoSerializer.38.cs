@@ -177,55 +177,55 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = obj.skillType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.category;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.handType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.damageUpValue;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.damageDownValue;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.upValueType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.jobType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.downValueType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.multiHandType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 	}
@@ -333,7 +333,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = obj.bonusPercent;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 	}
@@ -396,7 +396,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		{
 			foreach (uint item in bannerList)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(item, dest);
 			}
 		}
@@ -405,7 +405,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		{
 			foreach (uint item2 in bannerList)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(item2, dest);
 			}
 		}
@@ -425,13 +425,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = obj.bannerPriority;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.backgroundId;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		// loseTipList is written last; the early return only skips this final list, so anything
@@ -443,7 +443,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		}
 		foreach (uint item4 in bannerList)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(item4, dest);
 		}
 	}
@@ -511,7 +511,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						bannerList2.Add(source.ReadUInt32());
 					}
@@ -552,7 +552,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						bannerList2.Add(source.ReadUInt32());
 					}
@@ -636,7 +636,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						bannerList2.Add(source.ReadUInt32());
 					}
@@ -683,13 +683,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = obj.jobType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.grade;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		string text = obj.name;
@@ -701,7 +701,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		num = obj.rarity;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 	}
@@ -785,19 +785,19 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint num = obj.bulk;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.medal;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		num = obj.discountRatePercentage;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 	}

@@ -25,17 +25,17 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		}
 		System.UInt32 areaId=value.areaId;
 		if (areaId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(areaId, writer);
 		}
 		System.UInt32 countryId=value.countryId;
 		if (countryId != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(countryId, writer);
 		}
 		System.UInt32 continentId=value.continentId;
 		if (continentId != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(continentId, writer);
 		}
 		StageStory story=value.story;
@@ -52,7 +52,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		}
 		System.UInt32 stamina=value.stamina;
 		if (stamina != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(stamina, writer);
 		}
 		// Each element is written with its own field header and no packing. A list of three groups
@@ -93,7 +93,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		}
 		System.UInt32 eventId=value.eventId;
 		if (eventId != 0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(eventId, writer);
 		}
 		// Achievements are written unpacked, one varint header per value. The reader also accepts
@@ -102,39 +102,39 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		if (achievementList != null) {
 			List<System.UInt32> achievements=achievementList;{
 				foreach(System.UInt32 achievement in achievements){
-					ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(achievement, writer);
 				}
 			}
 		}
 		System.UInt32 cardQuestChapterId=value.cardQuestChapterId;
 		if (cardQuestChapterId != 0) {
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(cardQuestChapterId, writer);
 		}
 		System.UInt32 chapterNumber=value.chapterNumber;
 		if (chapterNumber != 0) {
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(chapterNumber, writer);
 		}
 		System.UInt32 userExp=value.userExp;
 		if (userExp != 0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(userExp, writer);
 		}
 		System.UInt32 cardExp=value.cardExp;
 		if (cardExp != 0) {
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(cardExp, writer);
 		}
 		System.UInt32 displayIconEnemyId=value.displayIconEnemyId;
 		if (displayIconEnemyId != 0) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(displayIconEnemyId, writer);
 		}
 		System.UInt32 modelId=value.modelId;
 		if (modelId != 0) {
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(modelId, writer);
 		}
 		List<MasterRewardData> dropItemRewardList=value.dropItemRewards;
@@ -340,7 +340,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 					} while (reader.TryReadFieldHeader(achievementField));
 				} else {
 					SubItemToken achievementToken=ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint,reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant,reader)) {
 						achievements.Add(reader.ReadUInt32());
 					}
 					ProtoReader.EndSubItem(achievementToken, reader);
@@ -449,7 +449,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		if(value.GetType()!=typeof(MasterTimeBonusData))ThrowUnexpectedSubtype(typeof(MasterTimeBonusData),value.GetType());
 		System.UInt32 timeBonusId=value.timeBonusId;
 		if (timeBonusId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(timeBonusId, writer);
 		}
 		List<MasterConditionData> conditionList=value.conditions;
@@ -570,7 +570,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		}
 		System.UInt32 imageId=value.imageId;
 		if (imageId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(imageId, writer);
 		}
 	}
@@ -635,7 +635,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		if (tipIdList != null) {
 			List<System.UInt32> tipIds=tipIdList;{
 				foreach(System.UInt32 tipId in tipIds){
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(tipId, writer);
 				}
 			}
@@ -644,7 +644,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		if (cardIdList != null) {
 			List<System.UInt32> cardIds=cardIdList;{
 				foreach(System.UInt32 cardId in cardIds){
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(cardId, writer);
 				}
 			}
@@ -676,7 +676,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 					} while (reader.TryReadFieldHeader(tipField));
 				} else {
 					SubItemToken tipToken=ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint,reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant,reader)) {
 						tipIds.Add(reader.ReadUInt32());
 					}
 					ProtoReader.EndSubItem(tipToken, reader);
@@ -703,7 +703,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 					} while (reader.TryReadFieldHeader(cardField));
 				} else {
 					SubItemToken cardToken=ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint,reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant,reader)) {
 						cardIds.Add(reader.ReadUInt32());
 					}
 					ProtoReader.EndSubItem(cardToken, reader);
@@ -735,17 +735,17 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		if(value.GetType()!=typeof(MasterUserGrowthParameterData))ThrowUnexpectedSubtype(typeof(MasterUserGrowthParameterData),value.GetType());
 		System.UInt32 requiredExp=value.requiredExp;
 		if (requiredExp != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(requiredExp, writer);
 		}
 		System.UInt32 friendLimit=value.friendLimit;
 		if (friendLimit != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(friendLimit, writer);
 		}
 		System.UInt32 stamina=value.stamina;
 		if (stamina != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(stamina, writer);
 		}
 	}

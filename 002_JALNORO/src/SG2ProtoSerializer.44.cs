@@ -67,7 +67,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// back changed after a round trip of zero.
 		if (success)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(success, writer);
 		}
 	}
@@ -118,13 +118,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		bool info = instance.info;
 		if (info)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(info, writer);
 		}
 		bool stamina = instance.stamina;
 		if (stamina)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(stamina, writer);
 		}
 	}
@@ -190,13 +190,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// after the header, and values of 128 up to 16383 take two.
 		if (bgm != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(bgm, writer);
 		}
 		uint se = instance.se;
 		if (se != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(se, writer);
 		}
 		// The voice flag goes in field 3, between the two volume fields. Field numbers, not
@@ -204,13 +204,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		bool voice = instance.voice;
 		if (voice)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(voice, writer);
 		}
 		uint voiceSlider = instance.voiceSlider;
 		if (voiceSlider != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(voiceSlider, writer);
 		}
 	}
@@ -300,7 +300,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// number, and renumbering breaks data already stored or sent.
 		if (Percent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			// A negative int32 is sent as a plain varint, which makes it sign-extended to 64 bits.
 			// Percent = 5 takes 1 byte after the header, but Percent = -1 takes 10 bytes.
 			ProtoWriter.WriteInt32(Percent, writer);
@@ -360,7 +360,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint quantity = instance.quantity;
 		if (quantity != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(quantity, writer);
 		}
 	}
@@ -428,7 +428,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		int hp = instance.hp;
 		if (hp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			// The hp field is 10 and the probability field is 20. Both are int32 varints, so
 			// negative values cost 10 bytes each, as above.
 			ProtoWriter.WriteInt32(hp, writer);
@@ -436,7 +436,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		int probability = instance.probability;
 		if (probability != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(probability, writer);
 		}
 	}
@@ -580,7 +580,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint type = instance.type;
 		if (type != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(type, writer);
 		}
 		if (instance.name != null)
@@ -592,7 +592,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint difficulty = instance.difficulty;
 		if (difficulty != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(difficulty, writer);
 		}
 	}
@@ -671,19 +671,19 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint previousStageModelId = instance.previousStageModelId;
 		if (previousStageModelId != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(previousStageModelId, writer);
 		}
 		uint lastPlayStage = instance.lastPlayStage;
 		if (lastPlayStage != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(lastPlayStage, writer);
 		}
 		bool lastPlayStageClear = instance.lastPlayStageClear;
 		if (lastPlayStageClear)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(lastPlayStageClear, writer);
 		}
 		Dictionary<QuestInformation.Popup, List<QuestInformation>> dictionary = instance.releaseHistory;
@@ -716,7 +716,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		long openQuestSelectPageTime = instance.openQuestSelectPageTime;
 		if (openQuestSelectPageTime != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(openQuestSelectPageTime, writer);
 		}
 	}
@@ -876,7 +876,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		uint race = instance.Race;
 		if (race != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(race, writer);
 		}
 	}
@@ -927,14 +927,14 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		// provided".
 		if (isReset)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isReset, writer);
 		}
 		uint userId = instance.userId;
 		// A userId of 0 is omitted and reads back as the constructor default.
 		if (userId != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(userId, writer);
 		}
 	}
@@ -998,13 +998,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 		int rotationCount = instance.RotationCount;
 		if (rotationCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rotationCount, writer);
 		}
 		int turnCount = instance.TurnCount;
 		if (turnCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(turnCount, writer);
 		}
 		Dictionary<int, int> pokerHandCount = instance.PokerHandCount;

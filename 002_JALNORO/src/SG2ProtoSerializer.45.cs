@@ -307,37 +307,37 @@ public sealed partial class SG2ProtoSerializer : TypeModel
     {
       // Int32 values are written as a plain varint, so a negative Hp takes 10 bytes on the wire
       // instead of being zigzag-encoded. The reader must use ReadInt32 to match.
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp2, target);
     }
     var tmp3 = values.PrevHp;
     if(tmp3 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(30, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(30, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp3, target);
     }
     var tmp4 = values.AttackCount;
     if(tmp4 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(40, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(40, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp4, target);
     }
     var tmp5 = values.DamageCount;
     if(tmp5 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(50, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(50, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp5, target);
     }
     var tmp6 = values.GridPos;
     if(tmp6 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(60, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(60, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp6, target);
     }
     var tmp7 = values.AttackPatternIndex;
     if(tmp7 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(70, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(70, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp7, target);
     }
     // Buffs are written one record per element under field 80, and null elements are dropped.
@@ -575,31 +575,31 @@ public sealed partial class SG2ProtoSerializer : TypeModel
     var tmp2 = values.Hp;
     if(tmp2 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp2, target);
     }
     var tmp3 = values.PrevHp;
     if(tmp3 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(30, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(30, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp3, target);
     }
     var tmp4 = values.AttackCount;
     if(tmp4 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(40, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(40, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp4, target);
     }
     var tmp5 = values.DamageCount;
     if(tmp5 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(50, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(50, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp5, target);
     }
     var tmp6 = values.GridPos;
     if(tmp6 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(60, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(60, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp6, target);
     }
     // False booleans are left out. On read, an absent flag leaves the target's value unchanged and
@@ -607,7 +607,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel
     var tmp7 = values.IsUsedSupportSkill;
     if(tmp7)
     {
-      ProtoWriter.WriteFieldHeader(70, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(70, WireType.Variant, target);
       ProtoWriter.WriteBoolean(tmp7, target);
     }
     // TrumpSuie and TrumpNum are unsigned and are written with WriteUInt32. The reader must use
@@ -615,19 +615,19 @@ public sealed partial class SG2ProtoSerializer : TypeModel
     var tmp8 = values.TrumpSuie;
     if(tmp8 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(80, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(80, WireType.Variant, target);
       ProtoWriter.WriteUInt32(tmp8, target);
     }
     var tmp9 = values.TrumpNum;
     if(tmp9 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(90, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(90, WireType.Variant, target);
       ProtoWriter.WriteUInt32(tmp9, target);
     }
     var tmp10 = values.IsSelected;
     if(tmp10)
     {
-      ProtoWriter.WriteFieldHeader(100, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(100, WireType.Variant, target);
       ProtoWriter.WriteBoolean(tmp10, target);
     }
     // Buffs are written under field 110, not 80 as for enemies. Null elements are dropped.
@@ -795,25 +795,25 @@ public sealed partial class SG2ProtoSerializer : TypeModel
     var tmp = values.WaveIndex;
     if(tmp is not 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp, target);
     }
     var tmp2 = values.TurnCount;
     if(tmp2 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp2, target);
     }
     var tmp3 = values.PositionRotatedCount;
     if(tmp3 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(30, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(30, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp3, target);
     }
     var tmp4 = values.CheckSumErrorCount;
     if(tmp4 is not 0)
     {
-      ProtoWriter.WriteFieldHeader(40, WireType.Varint, target);
+      ProtoWriter.WriteFieldHeader(40, WireType.Variant, target);
       ProtoWriter.WriteInt32(tmp4, target);
     }
   }

@@ -1,4 +1,4 @@
-public sealed class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static global::JALNORO.WaveDropRewardMap Read(global::JALNORO.WaveDropRewardMap instance, ProtoBuf.ProtoReader reader)
 	{

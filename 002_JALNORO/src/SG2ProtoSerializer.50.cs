@@ -16,7 +16,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(val != (uint)0)
         {
             // The header for field 1 as a varint is (1 << 3) | 0 = 8, which takes one byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         else
@@ -124,7 +124,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Zero is omitted, so a zero amount and a missing amount read back the same.
         if(val != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         else
@@ -415,7 +415,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
             // default.
             if(val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }

@@ -84,7 +84,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     uint val1 = obj.searchUserId;
     // Zero is not written. A searchUserId of 0 and an absent one read back the same.
     if (val1 != 0u) {
-      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
     }
   }
@@ -193,7 +193,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     // False is not written. Reading into an object whose inProgress is already true leaves it true
     // when the sender had false.
     if (val1 != default(bool)) {
-      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
     }
     global::JALNORO.Status val3 = obj.status;
@@ -218,14 +218,14 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
       // Each achievement gets its own field 5 header. For example, [3, 7] goes out as two tag-5
       // varints. A null or empty list writes nothing, so the reader cannot tell the two apart.
       foreach(var val6 in __pair_loc_1) {
-        ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val6, writer);
       }
     }
     uint val7 = obj.timeBonusId;
     // A timeBonusId of 0 is omitted and reads back as whatever value the target already holds.
     if (val7 != 0u) {
-      ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(val7, writer);
     }
   }
@@ -308,7 +308,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
         } else {
           global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           for(;
-            global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader);) {
+            global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader);) {
             var tmp8 = tmp6;
             tmp8.Add(reader.ReadUInt32());
           }
@@ -350,12 +350,12 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     // Int64 goes out as a plain varint. For example, 1,000,000 takes 3 bytes, but any negative
     // value takes 10. Zero is omitted.
     if (val1 != 0L) {
-      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
     }
     long val2 = obj.complete;
     if (val2 != 0L) {
-      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
     }
   }
@@ -402,12 +402,12 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     // Same encoding as UserStageTimeData: plain varint int64, with 0 treated as absent and never
     // written.
     if (val1 != 0L) {
-      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
     }
     long val2 = obj.update;
     if (val2 != 0L) {
-      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
     }
   }
@@ -555,7 +555,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     // back with success at its default.
     bool val1 = obj.success;
     if (val1 != default(bool)) {
-      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
     }
   }
@@ -669,7 +669,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
     // A currentDeck of 0 is never sent. On the receiving side it looks the same as not changing
     // the deck.
     if (val4 != 0u) {
-      ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
     }
   }

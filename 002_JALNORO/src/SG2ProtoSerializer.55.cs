@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using JALNORO;
-using nyspecial;
 
 public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {

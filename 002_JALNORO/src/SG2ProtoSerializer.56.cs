@@ -16,16 +16,16 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
 			break;
-		case JALNORO.IngameCacheStatus.Unknown:
+		case JALNORO.IngameCacheStatus.NOT_START:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case JALNORO.IngameCacheStatus.FirstPhaseSent:
+		case JALNORO.IngameCacheStatus.START:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case JALNORO.IngameCacheStatus.FirstPhaseAssured:
+		case JALNORO.IngameCacheStatus.PLAYING:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case JALNORO.IngameCacheStatus.SecondPhaseSent:
+		case JALNORO.IngameCacheStatus.CLEAR:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
@@ -35,7 +35,7 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		JALNORO.IngameCacheStatus result = default(JALNORO.IngameCacheStatus);
 		int num = reader.ReadInt32();
-		// A number outside 0 to 3 throws rather than falling back to Unknown. The default
+		// A number outside 0 to 3 throws rather than falling back to NOT_START. The default
 		// assignment above only gives the result a value on every path.
 		switch (num)
 		{
@@ -43,16 +43,16 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 			reader.ThrowEnumException(typeof(JALNORO.IngameCacheStatus), num);
 			break;
 		case 0:
-			result = JALNORO.IngameCacheStatus.Unknown;
+			result = JALNORO.IngameCacheStatus.NOT_START;
 			break;
 		case 1:
-			result = JALNORO.IngameCacheStatus.FirstPhaseSent;
+			result = JALNORO.IngameCacheStatus.START;
 			break;
 		case 2:
-			result = JALNORO.IngameCacheStatus.FirstPhaseAssured;
+			result = JALNORO.IngameCacheStatus.PLAYING;
 			break;
 		case 3:
-			result = JALNORO.IngameCacheStatus.SecondPhaseSent;
+			result = JALNORO.IngameCacheStatus.CLEAR;
 			break;
 		}
 		return result;
@@ -659,17 +659,17 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		JALNORO.QuestInformation.Popup key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		// The key is written as 0 for QP_ALL and 1 for QP_QUEST. Any other Popup value throws
+		// The key is written as 0 for COUNTRY_LIST and 1 for CONTINENT_LIST. Any other Popup value throws
 		// before the list is written.
 		switch (key)
 		{
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, key);
 			break;
-		case JALNORO.QuestInformation.Popup.QP_ALL:
+		case JALNORO.QuestInformation.Popup.COUNTRY_LIST:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case JALNORO.QuestInformation.Popup.QP_QUEST:
+		case JALNORO.QuestInformation.Popup.CONTINENT_LIST:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
@@ -705,18 +705,18 @@ public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// Reusing num here is harmless, because the while condition reads a fresh header
 				// before it is tested again.
 				num = reader.ReadInt32();
-				// An unmapped popup number throws, so the key only ever comes back as QP_ALL or
-				// QP_QUEST.
+				// An unmapped popup number throws, so the key only ever comes back as COUNTRY_LIST or
+				// CONTINENT_LIST.
 				switch (num)
 				{
 				default:
 					reader.ThrowEnumException(typeof(JALNORO.QuestInformation.Popup), num);
 					break;
 				case 0:
-					result = JALNORO.QuestInformation.Popup.QP_ALL;
+					result = JALNORO.QuestInformation.Popup.COUNTRY_LIST;
 					break;
 				case 1:
-					result = JALNORO.QuestInformation.Popup.QP_QUEST;
+					result = JALNORO.QuestInformation.Popup.CONTINENT_LIST;
 					break;
 				}
 				key = result;

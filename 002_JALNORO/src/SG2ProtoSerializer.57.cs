@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 public sealed partial class SG2ProtoSerializer : TypeModel
 {
-    private static readonly Dictionary<Type, int> knownTypes;
 
     protected override int GetKeyImpl(Type type)
     {
@@ -25,11 +24,11 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-        // Immediate is 0 and Normal is 1 on the wire, and Read must use the same numbers.
-        case global::JALNORO.QuestInformation.Popup.Immediate:
+        // COUNTRY_LIST is 0 and CONTINENT_LIST is 1 on the wire, and Read must use the same numbers.
+        case global::JALNORO.QuestInformation.Popup.COUNTRY_LIST:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::JALNORO.QuestInformation.Popup.Normal:
+        case global::JALNORO.QuestInformation.Popup.CONTINENT_LIST:
             ProtoWriter.WriteInt32(1, writer);
             break;
         default:
@@ -45,10 +44,10 @@ public sealed partial class SG2ProtoSerializer : TypeModel
         switch (num)
         {
         case 0:
-            result = global::JALNORO.QuestInformation.Popup.Immediate;
+            result = global::JALNORO.QuestInformation.Popup.COUNTRY_LIST;
             break;
         case 1:
-            result = global::JALNORO.QuestInformation.Popup.Normal;
+            result = global::JALNORO.QuestInformation.Popup.CONTINENT_LIST;
             break;
         // Numbers other than 0 and 1 throw.
         default:

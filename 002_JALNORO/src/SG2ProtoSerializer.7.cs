@@ -3,7 +3,7 @@
 /// member; other field numbers are skipped, so a reply carrying fields this client does not know
 /// still parses.
 /// </summary>
-public sealed class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class SG2ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Merge semantics: when obj is passed in, its members are kept and only the fields present in
 	/// the stream overwrite them. When obj is null, a fresh instance is created the first time any

@@ -73,13 +73,13 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		{
 			// Field numbers step by 10, from 10 to 150. Each must match the number tested in
 			// Read(BuffData), or the value is skipped as unknown on the way back.
-			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isExpireBuff, dest);
 		}
 		int startTurn = value.StartTurn;
 		if (startTurn != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 on a varint field sends a negative number as ten bytes. A turn of -1
 			// costs far more than 1 but still round-trips through ReadInt32.
 			ProtoWriter.WriteInt32(startTurn, dest);
@@ -87,25 +87,25 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		int endTurn = value.EndTurn;
 		if (endTurn != 0)
 		{
-			ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(endTurn, dest);
 		}
 		int endAttackCount = value.EndAttackCount;
 		if (endAttackCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(endAttackCount, dest);
 		}
 		int endPositionRotatedCount = value.EndPositionRotatedCount;
 		if (endPositionRotatedCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(endPositionRotatedCount, dest);
 		}
 		int endDamageCount = value.EndDamageCount;
 		if (endDamageCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(endDamageCount, dest);
 		}
 		global::JALNORO.BuffParamData buffParam = value.BuffParam;
@@ -383,7 +383,7 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		int attackUpValue = value.AttackUpValue;
 		if (attackUpValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			// A percent value of 25 is written as the header byte pair for field 30 followed by a
 			// single varint byte, 25. Values up to 127 fit in one byte.
 			ProtoWriter.WriteInt32(attackUpValue, dest);
@@ -391,145 +391,145 @@ public sealed partial class SG2ProtoSerializer : TypeModel {
 		int defenseUpValue = value.DefenseUpValue;
 		if (defenseUpValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(defenseUpValue, dest);
 		}
 		int attackUpPercent = value.AttackUpPercent;
 		if (attackUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(attackUpPercent, dest);
 		}
 		int attackDownPercent = value.AttackDownPercent;
 		if (attackDownPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(attackDownPercent, dest);
 		}
 		int activeSkillPowerUpPercent = value.ActiveSkillPowerUpPercent;
 		if (activeSkillPowerUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(activeSkillPowerUpPercent, dest);
 		}
 		int defenseUpPercent = value.DefenseUpPercent;
 		if (defenseUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(defenseUpPercent, dest);
 		}
 		int defenseDownPercent = value.DefenseDownPercent;
 		if (defenseDownPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(defenseDownPercent, dest);
 		}
 		int damageUpPercent = value.DamageUpPercent;
 		if (damageUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(damageUpPercent, dest);
 		}
 		int damageDownPercent = value.DamageDownPercent;
 		if (damageDownPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(damageDownPercent, dest);
 		}
 		int criticalHitUpPercent = value.CriticalHitUpPercent;
 		if (criticalHitUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(criticalHitUpPercent, dest);
 		}
 		int criticalDamageUpPercent = value.CriticalDamageUpPercent;
 		if (criticalDamageUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(criticalDamageUpPercent, dest);
 		}
 		int supportUpPercent = value.SupportUpPercent;
 		if (supportUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(120, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(120, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(supportUpPercent, dest);
 		}
 		int recoverUpPercent = value.RecoverUpPercent;
 		if (recoverUpPercent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(130, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(130, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(recoverUpPercent, dest);
 		}
 		bool poison = value.Poison;
 		if(poison)
 		{
-			ProtoWriter.WriteFieldHeader(140, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(140, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(poison, dest);
 		}
 		bool sleep = value.Sleep;
 		if(sleep)
 		{
-			ProtoWriter.WriteFieldHeader(150, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(150, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(sleep, dest);
 		}
 		bool paralysis = value.Paralysis;
 		if(paralysis)
 		{
-			ProtoWriter.WriteFieldHeader(160, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(160, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(paralysis, dest);
 		}
 		bool poisonAntiBody = value.PoisonAntiBody;
 		if(poisonAntiBody)
 		{
-			ProtoWriter.WriteFieldHeader(170, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(170, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(poisonAntiBody, dest);
 		}
 		bool sleepAntiBody = value.SleepAntiBody;
 		if(sleepAntiBody)
 		{
-			ProtoWriter.WriteFieldHeader(180, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(180, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(sleepAntiBody, dest);
 		}
 		bool paralysisAntiBody = value.ParalysisAntiBody;
 		if(paralysisAntiBody)
 		{
-			ProtoWriter.WriteFieldHeader(190, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(190, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(paralysisAntiBody, dest);
 		}
 		bool curePoisonByRecover = value.CurePoisonByRecover;
 		if(curePoisonByRecover)
 		{
-			ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(curePoisonByRecover, dest);
 		}
 		bool cureSleepByRecover = value.CureSleepByRecover;
 		if(cureSleepByRecover)
 		{
-			ProtoWriter.WriteFieldHeader(210, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(210, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(cureSleepByRecover, dest);
 		}
 		bool cureParalysisByRecover = value.CureParalysisByRecover;
 		if(cureParalysisByRecover)
 		{
-			ProtoWriter.WriteFieldHeader(220, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(220, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(cureParalysisByRecover, dest);
 		}
 		bool curePoisonByRotation = value.CurePoisonByRotation;
 		if(curePoisonByRotation)
 		{
-			ProtoWriter.WriteFieldHeader(230, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(230, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(curePoisonByRotation, dest);
 		}
 		bool cureSleepByRotation = value.CureSleepByRotation;
 		if(cureSleepByRotation)
 		{
-			ProtoWriter.WriteFieldHeader(240, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(240, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(cureSleepByRotation, dest);
 		}
 		bool cureParalysisByRotation = value.CureParalysisByRotation;
 		if(cureParalysisByRotation)
 		{
-			ProtoWriter.WriteFieldHeader(250, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(250, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(cureParalysisByRotation, dest);
 		}
 	}

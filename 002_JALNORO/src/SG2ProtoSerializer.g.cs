@@ -5,11 +5,11 @@ using System.Collections.Generic;
 
 public sealed partial class SG2ProtoSerializer : TypeModel
 {
-	protected internal override void Serialize(int opcode, object value, ProtoWriter dest)
+	protected override void Serialize(int opcode, object value, ProtoWriter dest)
 	{
 		switch(opcode)
 		{
-			case 0: Write((global::JALNORO.PokerHandConditionData)value, dest); break;
+			case 0: Write((global::PokerHandConditionData)value, dest); break;
 			case 1: Write((global::JALNORO.Accessory)value, dest); break;
 			case 2: Write((global::JALNORO.AccessoryEnhanceRequest)value, dest); break;
 			case 3: Write((global::JALNORO.AccessoryEnhanceRequest.Data)value, dest); break;

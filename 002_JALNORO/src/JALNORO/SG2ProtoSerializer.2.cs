@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, NU1608
-namespace JALNORO{
+using JALNORO;
     public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads one MasterCountryData from the current message or sub-item and merges it into obj.
@@ -651,5 +651,4 @@ namespace JALNORO{
     }
     
     }
-}
 #pragma warning restore CS1591, CS0612, NU1608

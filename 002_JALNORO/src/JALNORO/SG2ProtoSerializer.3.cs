@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace JALNORO {
+using JALNORO;
 	public sealed partial class SG2ProtoSerializer : TypeModel {
 		
 		/// <summary>
@@ -142,7 +142,7 @@ namespace JALNORO {
 						SubItemToken __token = ProtoReader.StartSubItem(source);
 						// The existing initialParams is passed in, so a second field 5 in the same
 						// message merges into the first rather than replacing it.
-						InitialParams __item = JALNORO.SG2ProtoSerializer.Read(instance.initialParams, source);
+						InitialParams __item = SG2ProtoSerializer.Read(instance.initialParams, source);
 						ProtoReader.EndSubItem(__token, source);
 						// The assignment happens only when the nested read returned an object. A
 						// null result leaves the current value in place.
@@ -277,7 +277,7 @@ namespace JALNORO {
 						SubItemToken __token = ProtoReader.StartSubItem(source);
 						// Passing the current reward merges a repeated field 2 into the same
 						// object.
-						MasterRewardData __item = JALNORO.SG2ProtoSerializer.Read(instance.reward, source);
+						MasterRewardData __item = SG2ProtoSerializer.Read(instance.reward, source);
 						ProtoReader.EndSubItem(__token, source);
 						if (__item != null) {
 							instance.reward = __item;
@@ -769,4 +769,3 @@ namespace JALNORO {
 		}
 		
 	}
-}

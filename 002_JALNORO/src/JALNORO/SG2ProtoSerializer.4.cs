@@ -6,8 +6,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace JALNORO
-{
+using JALNORO;
     public sealed partial class SG2ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -69,7 +68,7 @@ namespace JALNORO
             uint key = pair.Key;
             // The key is always written, even when it is 0, so an entry with key 0 still appears
             // on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterLoginBonusData value = pair.Value;
             if (!(value == null))
@@ -120,7 +119,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterUserGrowthParameterData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterUserGrowthParameterData value = pair.Value;
             if (!(value == null))
@@ -168,7 +167,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterAccessoryCommonParameterData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterAccessoryCommonParameterData value = pair.Value;
             if (!(value == null))
@@ -216,7 +215,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterAccessoryEnhanceData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterAccessoryEnhanceData value = pair.Value;
             if (!(value == null))
@@ -264,7 +263,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEventData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEventData value = pair.Value;
             if (!(value == null))
@@ -312,7 +311,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterAchievementData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterAchievementData value = pair.Value;
             if (!(value == null))
@@ -360,7 +359,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterInvitationData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterInvitationData value = pair.Value;
             if (!(value == null))
@@ -412,7 +411,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterChapterDataMap> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterChapterDataMap value = pair.Value;
             if (!(value == null))
@@ -505,7 +504,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemyData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemyData value = pair.Value;
             if (!(value == null))
@@ -553,7 +552,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemyAttackData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemyAttackData value = pair.Value;
             if (!(value == null))
@@ -601,7 +600,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemyGroupData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemyGroupData value = pair.Value;
             if (!(value == null))
@@ -649,7 +648,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemyLogicData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemyLogicData value = pair.Value;
             if (!(value == null))
@@ -701,7 +700,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemyParameterLevelDataMap> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemyParameterLevelDataMap value = pair.Value;
             if (!(value == null))
@@ -780,7 +779,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterEnemySpecialtyData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterEnemySpecialtyData value = pair.Value;
             if (!(value == null))
@@ -828,7 +827,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterShopCampaignData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterShopCampaignData value = pair.Value;
             if (!(value == null))
@@ -879,7 +878,7 @@ namespace JALNORO
         private static void Write(System.Collections.Generic.KeyValuePair<uint, global::JALNORO.MasterTipData> pair, ProtoWriter writer)
         {
             uint key = pair.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(key, writer);
             global::JALNORO.MasterTipData value = pair.Value;
             if (!(value == null))
@@ -891,4 +890,3 @@ namespace JALNORO
             }
         }
     }
-}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace JALNORO {
+using JALNORO;
 	/*
 	 *	ＰＲＯＴＯＢＵＦオブジェクトシリアライザークラス です
 	 */
@@ -450,14 +450,14 @@ namespace JALNORO {
 		    // 10-byte varint.
 		    if (start != 0L)
 		    {
-		        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(start, dest);
 		    }
 		    //long
 		    long end = obj.end;
 		    if (end != 0L)
 		    {
-		        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(end, dest);
 		    }
 		}
@@ -516,28 +516,28 @@ namespace JALNORO {
 		    // applies to status, max and current.
 		    if (missionId != 0)
 		    {
-		        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		        ProtoWriter.WriteUInt32(missionId, dest);
 		    }
 		    //uint
 		    uint status = obj.status;
 		    if (status != 0)
 		    {
-		        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		        ProtoWriter.WriteUInt32(status, dest);
 		    }
 		    //uint
 		    uint max = obj.max;
 		    if (max != 0)
 		    {
-		        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		        ProtoWriter.WriteUInt32(max, dest);
 		    }
 		    //uint
 		    uint current = obj.current;
 		    if (current != 0)
 		    {
-		        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		        ProtoWriter.WriteUInt32(current, dest);
 		    }
 		}
@@ -771,4 +771,3 @@ namespace JALNORO {
 		    }
 		}
 	}
-}

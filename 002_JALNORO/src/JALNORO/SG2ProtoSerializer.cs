@@ -3,8 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-namespace JALNORO
-{
+using JALNORO;
   // Provides protobuf serialization support for the type model.
   public sealed partial class SG2ProtoSerializer : TypeModel
   {
@@ -534,4 +533,3 @@ namespace JALNORO
       }
     }
   }
-}

@@ -1,11 +1,12 @@
 #pragma warning disable CS1591
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
+using JALNORO;
     public sealed partial class SG2ProtoSerializer : TypeModel
     {
         /// <summary>Applies a protocol-buffer stream to an existing instance (which may be null).</summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // The key is the position of a type in this model's registration order, not a protobuf
             // field number, so inserting a type anywhere but the end shifts every later key and
@@ -578,6 +579,5 @@ namespace ProtoBuf.Meta
             return null;
         }
     }
-}
 
 #pragma warning restore CS1591

@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// An accessory effect row.
+	/// </summary>
+	public interface IEffect
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// A master accessory row.
+	/// </summary>
+	public interface IMasterAccessoryData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// A master banner row.
+	/// </summary>
+	public interface IMasterBannerData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// A master active skill row.
+	/// </summary>
+	public interface IMasterCardActiveSkillData
+	{
+	}
+}

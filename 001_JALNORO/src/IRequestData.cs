@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// The payload of a request.
+	/// </summary>
+	public interface IRequestData
+	{
+	}
+}

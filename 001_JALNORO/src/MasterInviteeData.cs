@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace JALNORO
+{
+	[ProtoContract]
+	public class MasterInviteeData : AbsDTOData, IMasterInviteeData
+	{
+		//
+		// Properties
+		//
+		[ProtoMember(1, IsRequired = false)]
+		public MasterRewardData reward { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+using ProtoBuf;
+
+namespace JALNORO
+{
+	[ProtoContract]
+	public class MasterLoseTipDataMap : AbsDTODictionary<uint, MasterLoseTipData>
+	{
+		//
+		// Properties
+		//
+		public MasterLoseTipData this[uint key] {
+			// A missing key gives null instead of throwing.
+			get {
+				if(!ContainsKey(key))
+				{
+					return null;
+				}
+				return base[key];
+			}
+			set {
+				base[key] = value;
+			}
+		}
+	}
+}

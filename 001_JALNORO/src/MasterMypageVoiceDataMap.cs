@@ -1,0 +1,25 @@
+using ProtoBuf;
+
+namespace JALNORO
+{
+	[ProtoContract]
+	public class MasterMypageVoiceDataMap : AbsDTODictionary<uint, MasterMypageVoiceCategoryDataMap>
+	{
+		//
+		// Properties
+		//
+		public MasterMypageVoiceCategoryDataMap this[uint key] {
+			// A missing key gives null instead of throwing.
+			get {
+				if(!ContainsKey(key))
+				{
+					return null;
+				}
+				return base[key];
+			}
+			set {
+				base[key] = value;
+			}
+		}
+	}
+}

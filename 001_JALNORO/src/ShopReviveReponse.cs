@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace JALNORO
+{
+	[ProtoContract]
+	public class ShopReviveReponse : AbsAPIResponse
+	{
+	}
+}

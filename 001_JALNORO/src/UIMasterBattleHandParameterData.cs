@@ -1,0 +1,9 @@
+namespace JALNORO
+{
+	/// <summary>
+	/// Battle tuning for one hand type.
+	/// </summary>
+	public interface UIMasterBattleHandParameterData
+	{
+	}
+}

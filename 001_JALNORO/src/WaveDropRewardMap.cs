@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace JALNORO
+{
+	[ProtoContract]
+	public class WaveDropRewardMap : AbsDTODictionary<uint, EnemyDropRewardMap>
+	{
+		//
+		// Properties
+		//
+		public EnemyDropRewardMap this[uint key] {
+			// A missing key gives null instead of throwing.
+			get {
+				if(!ContainsKey(key))
+				{
+					return null;
+				}
+				return base[key];
+			}
+			set {
+				base[key] = value;
+			}
+		}
+
+		/// <summary>
+		/// Adds a decoded entry; the serializer calls this for each pair it reads.
+		/// </summary>
+		public void Add(KeyValuePair<uint, EnemyDropRewardMap> entry)
+		{
+			Add(entry.Key, entry.Value);
+		}
+	}
+}

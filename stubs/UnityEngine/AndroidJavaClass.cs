@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine (the host program, not rebuilt): only what 003_part calls.
+namespace UnityEngine
+{
+    /// <summary>
+    /// The bridge to a Java class, for its static methods.
+    /// </summary>
+    public class AndroidJavaClass : AndroidJavaObject
+    {
+        public AndroidJavaClass(string className)
+            : base(className)
+        {
+        }
+    }
+}
