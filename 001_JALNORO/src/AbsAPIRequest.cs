@@ -101,9 +101,8 @@ namespace JALNORO
                     str = str + "," + (name + "=" + str4);
                 }
             }
-            // The built text is used as a format string, so a brace in any value makes
-            // string.Format throw FormatException.
-            return string.Format("[" + method + "]" + str, new object[0]);
+            // The built text is returned as is, so braces in values are kept literally.
+            return "[" + method + "]" + str;
         }
 
         public abstract D data { get; set; }
