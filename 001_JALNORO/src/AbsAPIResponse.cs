@@ -115,8 +115,8 @@ namespace JALNORO
                     str = str + "," + (name + "=" + str4);
                 }
             }
-            // As on the request side, braces inside any value make string.Format throw.
-            return string.Format("[" + type.Name + "]" + str, new object[0]);
+            // As on the request side, the built text is returned as is.
+            return "[" + type.Name + "]" + str;
         }
 
         /// <summary>
