@@ -26,6 +26,15 @@ namespace JALNORO.Tests
         }
 
         [Fact]
+        public void RequestsAndResponsesPrintBracesInTheirValuesAsTheyAre()
+        {
+            var request = new CardSellRequest();
+            request.data.cardIds = new List<string> { "{0}" };
+            Assert.Equal("[user/card/sell],cardIds=[{0},],expectIncrease=0", request.ToString());
+            Assert.Equal("[LoginResponse],tokenTicket={t}", new LoginResponse { tokenTicket = "{t}" }.ToString());
+        }
+
+        [Fact]
         public void ARequestThatNoEnvelopePropertyCarriesIsNoneDeclareAndIsDropped()
         {
             var request = new ClientMasterGetVersionsRequest();
