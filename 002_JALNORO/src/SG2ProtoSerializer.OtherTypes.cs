@@ -1,5 +1,5 @@
 // Read and Write for the registered types whose methods no other part of this class holds,
-// in the pattern of SG2ProtoSerializer.8.cs: numbers and types are those of each class's own
+// in the pattern of SG2ProtoSerializer.AssetBannerBonus.cs: numbers and types are those of each class's own
 // [ProtoMember] attributes.
 public sealed partial class SG2ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
