@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (the host program, not rebuilt): only what 003_part calls.
+// Stand-in for the Unity engine (the host program, not rebuilt): only what the four Unity scripts call.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -6,8 +6,8 @@ using System.Reflection;
 namespace UnityEngine
 {
     /// <summary>
-    /// The bridge to a Java object. Behind it, each Java class that 003_part names is a small C#
-    /// stand-in, and a call runs the stand-in's method of the same name.
+    /// The bridge to a Java object. Behind it, each Java class that the Unity scripts name is a
+    /// small C# stand-in, and a call runs the stand-in's method of the same name.
     /// </summary>
     public class AndroidJavaObject : IDisposable
     {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (the host program, not rebuilt): only what 003_part calls.
+// Stand-in for the Unity engine (the host program, not rebuilt): only what the four Unity scripts call.
 namespace UnityEngine
 {
     /// <summary>
