@@ -20,8 +20,8 @@ namespace JALNORO
             Type type = typeof(D);
             // GetConstructor returns null when D has no public parameterless constructor, and the
             // Invoke below then throws NullReferenceException.
-            ConstructorInfo info = type.GetConstructor(new Type[0]);
-            this.data = (D)info.Invoke(null);
+            ConstructorInfo constructor = type.GetConstructor(new Type[0]);
+            this.data = (D)constructor.Invoke(null);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace JALNORO
         {
             Type type = typeof(D);
             PropertyInfo[] properties = type.GetProperties();
-            string str = string.Empty;
+            string fields = string.Empty;
             foreach (PropertyInfo info in properties)
             {
                 string name = info.Name;
@@ -65,8 +65,8 @@ namespace JALNORO
                 // ToString.
                 if (info.PropertyType.IsGenericType && (info.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
                 {
-                    str = str + "," + (name + "=[");
-                    string str3 = string.Empty;
+                    fields = fields + "," + (name + "=[");
+                    string items = string.Empty;
                     // A null list property throws here, so list fields of D must be set before
                     // printing.
                     IEnumerator enumerator = ((IList) info.GetGetMethod().Invoke(this.data, null)).GetEnumerator();
@@ -76,7 +76,7 @@ namespace JALNORO
                         {
                             object current = enumerator.Current;
                             // Every item is followed by a comma, so a non-empty list ends in ",]".
-                            str3 = str3 + current.ToString() + ",";
+                            items = items + current.ToString() + ",";
                         }
                     }
                     finally
@@ -87,22 +87,22 @@ namespace JALNORO
                             disposable.Dispose();
                         }
                     }
-                    str = str + str3 + "]";
+                    fields = fields + items + "]";
                 }
                 else
                 {
-                    object obj3 = info.GetGetMethod().Invoke(this.data, null);
-                    string str4 = null;
-                    if (obj3 != null)
+                    object value = info.GetGetMethod().Invoke(this.data, null);
+                    string valueText = null;
+                    if (value != null)
                     {
-                        str4 = obj3.ToString();
+                        valueText = value.ToString();
                     }
                     // A null value prints as "name=" with nothing after it.
-                    str = str + "," + (name + "=" + str4);
+                    fields = fields + "," + (name + "=" + valueText);
                 }
             }
             // The built text is returned as is, so braces in values are kept literally.
-            return "[" + method + "]" + str;
+            return "[" + method + "]" + fields;
         }
 
         public abstract D data { get; set; }

@@ -34,10 +34,10 @@ namespace JALNORO
                     // Read-only properties are skipped as well.
                     if ((constructor != null) && (setMethod != null))
                     {
-                        object obj2 = constructor.Invoke(null);
-                        if (obj2 != null)
+                        object instance = constructor.Invoke(null);
+                        if (instance != null)
                         {
-                            setMethod.Invoke(this, new object[] { obj2 });
+                            setMethod.Invoke(this, new object[] { instance });
                         }
                     }
                 }
@@ -74,14 +74,14 @@ namespace JALNORO
         {
             Type type = base.GetType();
             PropertyInfo[] properties = type.GetProperties();
-            string str = string.Empty;
+            string fields = string.Empty;
             foreach (PropertyInfo info in properties)
             {
                 string name = info.Name;
                 if (info.PropertyType.IsGenericType && (info.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
                 {
-                    str = str + "," + (name + "=[");
-                    string str3 = string.Empty;
+                    fields = fields + "," + (name + "=[");
+                    string items = string.Empty;
                     // A null list property throws here. The constructor fills ProtoMember lists,
                     // but other lists can still be null.
                     IEnumerator enumerator = ((IList) info.GetGetMethod().Invoke(this, null)).GetEnumerator();
@@ -91,7 +91,7 @@ namespace JALNORO
                         {
                             object current = enumerator.Current;
                             // List items are joined with no separator, unlike the request format.
-                            str3 = str3 + current.ToString();
+                            items = items + current.ToString();
                         }
                     }
                     finally
@@ -102,21 +102,21 @@ namespace JALNORO
                             disposable.Dispose();
                         }
                     }
-                    str = str + str3 + "]";
+                    fields = fields + items + "]";
                 }
                 else
                 {
-                    object obj3 = info.GetGetMethod().Invoke(this, null);
-                    string str4 = null;
-                    if (obj3 != null)
+                    object value = info.GetGetMethod().Invoke(this, null);
+                    string valueText = null;
+                    if (value != null)
                     {
-                        str4 = obj3.ToString();
+                        valueText = value.ToString();
                     }
-                    str = str + "," + (name + "=" + str4);
+                    fields = fields + "," + (name + "=" + valueText);
                 }
             }
             // As on the request side, the built text is returned as is.
-            return "[" + type.Name + "]" + str;
+            return "[" + type.Name + "]" + fields;
         }
 
         /// <summary>

@@ -27,17 +27,17 @@ namespace JALNORO
                 string name = info.Name;
                 // An indexed property would make this parameterless Invoke throw, so subclasses
                 // should expose plain properties only.
-                object obj2 = getMethod.Invoke(this, null);
-                string str2 = string.Empty;
-                if (obj2 == null)
+                object value = getMethod.Invoke(this, null);
+                string valueText = string.Empty;
+                if (value == null)
                 {
-                    str2 = "null";
+                    valueText = "null";
                 }
                 else
                 {
-                    str2 = obj2.ToString();
+                    valueText = value.ToString();
                 }
-                list.Add(name + "=" + str2);
+                list.Add(name + "=" + valueText);
             }
             return ("[" + type.Name + ": " + string.Join(", ", list.ToArray()) + "]");
         }

@@ -14,14 +14,13 @@ namespace JALNORO
 
         public override string ToString()
         {
-            string str = "[" + base.GetType().Name + "]";
-            foreach (T1 local in base.Keys)
+            string text = "[" + base.GetType().Name + "]";
+            foreach (T1 key in base.Keys)
             {
-                string str2 = str;
                 // Every entry, including the last, is followed by a comma.
-                str = str2 + local + ((base[local] == null) ? string.Empty : ("=" + base[local])) + ",";
+                text = text + key + ((base[key] == null) ? string.Empty : ("=" + base[key])) + ",";
             }
-            return str;
+            return text;
         }
     }
 }
