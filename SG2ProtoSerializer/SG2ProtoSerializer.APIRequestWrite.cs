@@ -10,519 +10,519 @@ public sealed partial class SG2ProtoSerializer : TypeModel
 	/// its own field number; null members are skipped and produce no bytes, so an envelope with all
 	/// members null writes nothing at all.
 	/// </summary>
-	private static void Write(APIRequest a, ProtoBuf.ProtoWriter b)
+	private static void Write(APIRequest instance, ProtoBuf.ProtoWriter writer)
 	{
 		// Only an exact APIRequest is accepted; a subclass instance throws here before anything is
 		// written, so no partial envelope reaches the writer for an unexpected subtype.
-		if (a.GetType() != typeof(APIRequest))
+		if (instance.GetType() != typeof(APIRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(APIRequest), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(APIRequest), instance.GetType());
 		}
 		// Each member is read once into a local so the null check and the write see the same
 		// instance.
-		StageListRequest stageListRequest = a.stageList;
+		StageListRequest stageListRequest = instance.stageList;
 		if (stageListRequest != null)
 		{
 			// Field numbers are grouped by area in blocks of one hundred (stages 101 to 105, user
 			// 202 to 205, cards 401 to 406 and so on); a reader matches on these numbers, so
 			// changing one silently moves the sub-request to a different field on the wire.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(101, WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
 			// The token returned by StartSubItem ties this nested message to the matching
 			// EndSubItem; each Start must be paired with exactly one End on the same writer, in
 			// nested order, or the length prefix of this and every enclosing message goes wrong.
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageListRequest, b);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageListRequest, writer);
 			// This resolves to the Write overload for the sub-request's own type, so the nested
 			// message body is written between the Start and End calls and its length is known only
 			// once EndSubItem runs.
-			Write(stageListRequest, b);
+			Write(stageListRequest, writer);
 			// Closing the sub-item here, before the next field header, keeps the nested messages
 			// siblings rather than nesting each one inside the previous.
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		StageStartRequest stageStartRequest = a.stageStart;
+		StageStartRequest stageStartRequest = instance.stageStart;
 		if (stageStartRequest != null)
 		{
 			// Fields are written in ascending field-number order; protocol buffer readers accept
 			// any order, but keeping it ascending keeps the output byte-for-byte stable for the
 			// same envelope contents.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(102, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageStartRequest, b);
-			Write(stageStartRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(102, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageStartRequest, writer);
+			Write(stageStartRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		StageEndRequest stageEndRequest = a.stageEnd;
+		StageEndRequest stageEndRequest = instance.stageEnd;
 		if (stageEndRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(103, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageEndRequest, b);
-			Write(stageEndRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(103, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageEndRequest, writer);
+			Write(stageEndRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		StageHelperListRequest stageHelperListRequest = a.stageHelperList;
+		StageHelperListRequest stageHelperListRequest = instance.stageHelperList;
 		if (stageHelperListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(104, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageHelperListRequest, b);
-			Write(stageHelperListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(104, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageHelperListRequest, writer);
+			Write(stageHelperListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		// The member is named stageCurrentEventList while its type is StageCurrentEventRequest;
 		// the field number 105 is what the reader uses, not either name.
-		StageCurrentEventRequest stageCurrentEventRequest = a.stageCurrentEventList;
+		StageCurrentEventRequest stageCurrentEventRequest = instance.stageCurrentEventList;
 		if (stageCurrentEventRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(105, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageCurrentEventRequest, b);
-			Write(stageCurrentEventRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(105, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageCurrentEventRequest, writer);
+			Write(stageCurrentEventRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		UserGetStatusRequest userGetStatusRequest = a.userStatusGet;
+		UserGetStatusRequest userGetStatusRequest = instance.userStatusGet;
 		if (userGetStatusRequest != null)
 		{
 			// The user block starts at 202 rather than 201; no field 201 is written by this
 			// method.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(202, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userGetStatusRequest, b);
-			Write(userGetStatusRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userGetStatusRequest, writer);
+			Write(userGetStatusRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		UserSearchRequest userSearchRequest = a.userSearch;
+		UserSearchRequest userSearchRequest = instance.userSearch;
 		if (userSearchRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(203, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userSearchRequest, b);
-			Write(userSearchRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(203, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userSearchRequest, writer);
+			Write(userSearchRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		UserUpdateRequest userUpdateRequest = a.userUpdate;
+		UserUpdateRequest userUpdateRequest = instance.userUpdate;
 		if (userUpdateRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(204, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userUpdateRequest, b);
-			Write(userUpdateRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(204, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userUpdateRequest, writer);
+			Write(userUpdateRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		UserUpdateParrotUserRequest userUpdateParrotUserRequest = a.parrotUpdate;
+		UserUpdateParrotUserRequest userUpdateParrotUserRequest = instance.parrotUpdate;
 		if (userUpdateParrotUserRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(205, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userUpdateParrotUserRequest, b);
-			Write(userUpdateParrotUserRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(205, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userUpdateParrotUserRequest, writer);
+			Write(userUpdateParrotUserRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ClientMasterGetRequest clientMasterGetRequest = a.clientMaster;
+		ClientMasterGetRequest clientMasterGetRequest = instance.clientMaster;
 		if (clientMasterGetRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(301, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientMasterGetRequest, b);
-			Write(clientMasterGetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(301, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientMasterGetRequest, writer);
+			Write(clientMasterGetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CardListRequest cardListRequest = a.userCardListRequest;
+		CardListRequest cardListRequest = instance.userCardListRequest;
 		if (cardListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(401, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardListRequest, b);
-			Write(cardListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(401, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardListRequest, writer);
+			Write(cardListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CardProtectRequest cardProtectRequest = a.userCardProtectRequest;
+		CardProtectRequest cardProtectRequest = instance.userCardProtectRequest;
 		if (cardProtectRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(402, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardProtectRequest, b);
-			Write(cardProtectRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(402, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardProtectRequest, writer);
+			Write(cardProtectRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CardSellRequest cardSellRequest = a.userCardSellRequest;
+		CardSellRequest cardSellRequest = instance.userCardSellRequest;
 		if (cardSellRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(403, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardSellRequest, b);
-			Write(cardSellRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(403, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardSellRequest, writer);
+			Write(cardSellRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CardEnhanceRequest cardEnhanceRequest = a.userCardEnhanceRequest;
+		CardEnhanceRequest cardEnhanceRequest = instance.userCardEnhanceRequest;
 		if (cardEnhanceRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(404, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardEnhanceRequest, b);
-			Write(cardEnhanceRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(404, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardEnhanceRequest, writer);
+			Write(cardEnhanceRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CardEvolveRequest cardEvolveRequest = a.userCardEvolutionRequest;
+		CardEvolveRequest cardEvolveRequest = instance.userCardEvolutionRequest;
 		if (cardEvolveRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(405, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardEvolveRequest, b);
-			Write(cardEvolveRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(405, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardEvolveRequest, writer);
+			Write(cardEvolveRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		// The local for field 406 is named after the envelope member equipAccessory even though
 		// its type is CardEquipRequest; the field number belongs to the card block, not the
 		// accessory block at 1301 to 1304.
-		CardEquipRequest equipAccessory = a.equipAccessory;
+		CardEquipRequest equipAccessory = instance.equipAccessory;
 		if (equipAccessory != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(406, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipAccessory, b);
-			Write(equipAccessory, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(406, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipAccessory, writer);
+			Write(equipAccessory, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		LoginRequest loginRequest = a.userLogin;
+		LoginRequest loginRequest = instance.userLogin;
 		if (loginRequest != null)
 		{
 			// The login block starts at 502; no field 501 is written by this method.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(502, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loginRequest, b);
-			Write(loginRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(502, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loginRequest, writer);
+			Write(loginRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopStaminaRequest shopStaminaRequest = a.staminaRecover;
+		ShopStaminaRequest shopStaminaRequest = instance.staminaRecover;
 		if (shopStaminaRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(601, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopStaminaRequest, b);
-			Write(shopStaminaRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(601, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopStaminaRequest, writer);
+			Write(shopStaminaRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopExpandRequest shopExpandRequest = a.shopExpand;
+		ShopExpandRequest shopExpandRequest = instance.shopExpand;
 		if (shopExpandRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(602, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopExpandRequest, b);
-			Write(shopExpandRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(602, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopExpandRequest, writer);
+			Write(shopExpandRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopReviveRequest shopReviveRequest = a.shopRevive;
+		ShopReviveRequest shopReviveRequest = instance.shopRevive;
 		if (shopReviveRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(603, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopReviveRequest, b);
-			Write(shopReviveRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(603, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopReviveRequest, writer);
+			Write(shopReviveRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopCampaignGetRequest shopCampaignGetRequest = a.shopCampaignGet;
+		ShopCampaignGetRequest shopCampaignGetRequest = instance.shopCampaignGet;
 		if (shopCampaignGetRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(604, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignGetRequest, b);
-			Write(shopCampaignGetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(604, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignGetRequest, writer);
+			Write(shopCampaignGetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopCampaignRegisterRequest shopCampaignRegisterRequest = a.shopCampaignRegister;
+		ShopCampaignRegisterRequest shopCampaignRegisterRequest = instance.shopCampaignRegister;
 		if (shopCampaignRegisterRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(605, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignRegisterRequest, b);
-			Write(shopCampaignRegisterRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(605, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignRegisterRequest, writer);
+			Write(shopCampaignRegisterRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ShopCampaignCommitRequest shopCampaignCommitRequest = a.shopCampaignCommit;
+		ShopCampaignCommitRequest shopCampaignCommitRequest = instance.shopCampaignCommit;
 		if (shopCampaignCommitRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(606, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignCommitRequest, b);
-			Write(shopCampaignCommitRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(606, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(shopCampaignCommitRequest, writer);
+			Write(shopCampaignCommitRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		GachaListRequest gachaListRequest = a.gachaList;
+		GachaListRequest gachaListRequest = instance.gachaList;
 		if (gachaListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(701, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaListRequest, b);
-			Write(gachaListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(701, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaListRequest, writer);
+			Write(gachaListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		GachaDrawRequest gachaDrawRequest = a.gachaDraw;
+		GachaDrawRequest gachaDrawRequest = instance.gachaDraw;
 		if (gachaDrawRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(702, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaDrawRequest, b);
-			Write(gachaDrawRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(702, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaDrawRequest, writer);
+			Write(gachaDrawRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		EvolutionMaterialListRequest evolutionMaterialListRequest = a.evolutionMaterialList;
+		EvolutionMaterialListRequest evolutionMaterialListRequest = instance.evolutionMaterialList;
 		if (evolutionMaterialListRequest != null)
 		{
 			// Field 801 is the only field written from the 800 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(801, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(evolutionMaterialListRequest, b);
-			Write(evolutionMaterialListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(801, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(evolutionMaterialListRequest, writer);
+			Write(evolutionMaterialListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendListRequest friendListRequest = a.friendList;
+		FriendListRequest friendListRequest = instance.friendList;
 		if (friendListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(901, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendListRequest, b);
-			Write(friendListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(901, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendListRequest, writer);
+			Write(friendListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendPendingRequest friendPendingRequest = a.friendPending;
+		FriendPendingRequest friendPendingRequest = instance.friendPending;
 		if (friendPendingRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(902, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendPendingRequest, b);
-			Write(friendPendingRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(902, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendPendingRequest, writer);
+			Write(friendPendingRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendApproveRequest friendApproveRequest = a.friendApprove;
+		FriendApproveRequest friendApproveRequest = instance.friendApprove;
 		if (friendApproveRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(903, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendApproveRequest, b);
-			Write(friendApproveRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(903, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendApproveRequest, writer);
+			Write(friendApproveRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendRejectRequest friendRejectRequest = a.friendReject;
+		FriendRejectRequest friendRejectRequest = instance.friendReject;
 		if (friendRejectRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(904, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendRejectRequest, b);
-			Write(friendRejectRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(904, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendRejectRequest, writer);
+			Write(friendRejectRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendRemoveRequest friendRemoveRequest = a.friendRemove;
+		FriendRemoveRequest friendRemoveRequest = instance.friendRemove;
 		if (friendRemoveRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(905, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendRemoveRequest, b);
-			Write(friendRemoveRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(905, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendRemoveRequest, writer);
+			Write(friendRemoveRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendFavoriteSetRequest friendFavoriteSetRequest = a.friendFavoriteSet;
+		FriendFavoriteSetRequest friendFavoriteSetRequest = instance.friendFavoriteSet;
 		if (friendFavoriteSetRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(906, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendFavoriteSetRequest, b);
-			Write(friendFavoriteSetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(906, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendFavoriteSetRequest, writer);
+			Write(friendFavoriteSetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		FriendFavoriteUnsetRequest friendFavoriteUnsetRequest = a.friendFavoriteUnset;
+		FriendFavoriteUnsetRequest friendFavoriteUnsetRequest = instance.friendFavoriteUnset;
 		if (friendFavoriteUnsetRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(907, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendFavoriteUnsetRequest, b);
-			Write(friendFavoriteUnsetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(907, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendFavoriteUnsetRequest, writer);
+			Write(friendFavoriteUnsetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		DeckListRequest deckListRequest = a.userCardDeckList;
+		DeckListRequest deckListRequest = instance.userCardDeckList;
 		if (deckListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1001, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deckListRequest, b);
-			Write(deckListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1001, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deckListRequest, writer);
+			Write(deckListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		DeckUpdateRequest deckUpdateRequest = a.userCardDeckUpdate;
+		DeckUpdateRequest deckUpdateRequest = instance.userCardDeckUpdate;
 		if (deckUpdateRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1002, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deckUpdateRequest, b);
-			Write(deckUpdateRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1002, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deckUpdateRequest, writer);
+			Write(deckUpdateRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		CollectionListRequest collectionListRequest = a.collectionList;
+		CollectionListRequest collectionListRequest = instance.collectionList;
 		if (collectionListRequest != null)
 		{
 			// Field 1101 is the only field written from the 1100 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1101, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(collectionListRequest, b);
-			Write(collectionListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1101, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(collectionListRequest, writer);
+			Write(collectionListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		GiftListRequest giftListRequest = a.giftList;
+		GiftListRequest giftListRequest = instance.giftList;
 		if (giftListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1201, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftListRequest, b);
-			Write(giftListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1201, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftListRequest, writer);
+			Write(giftListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		GiftOpenRequest giftOpenRequest = a.giftOpen;
+		GiftOpenRequest giftOpenRequest = instance.giftOpen;
 		if (giftOpenRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1202, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftOpenRequest, b);
-			Write(giftOpenRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1202, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftOpenRequest, writer);
+			Write(giftOpenRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		GiftCountRequest giftCountRequest = a.giftCount;
+		GiftCountRequest giftCountRequest = instance.giftCount;
 		if (giftCountRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1203, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftCountRequest, b);
-			Write(giftCountRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1203, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(giftCountRequest, writer);
+			Write(giftCountRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		AccessoryListRequest accessoryListRequest = a.userAccessoryList;
+		AccessoryListRequest accessoryListRequest = instance.userAccessoryList;
 		if (accessoryListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1301, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryListRequest, b);
-			Write(accessoryListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1301, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryListRequest, writer);
+			Write(accessoryListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		AccessorySellRequest accessorySellRequest = a.userAccessorySell;
+		AccessorySellRequest accessorySellRequest = instance.userAccessorySell;
 		if (accessorySellRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1302, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessorySellRequest, b);
-			Write(accessorySellRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1302, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessorySellRequest, writer);
+			Write(accessorySellRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		AccessoryProtectRequest accessoryProtectRequest = a.userAccessoryProtect;
+		AccessoryProtectRequest accessoryProtectRequest = instance.userAccessoryProtect;
 		if (accessoryProtectRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1303, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryProtectRequest, b);
-			Write(accessoryProtectRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1303, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryProtectRequest, writer);
+			Write(accessoryProtectRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		AccessoryEnhanceRequest accessoryEnhanceRequest = a.userAccessoryEnhance;
+		AccessoryEnhanceRequest accessoryEnhanceRequest = instance.userAccessoryEnhance;
 		if (accessoryEnhanceRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1304, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryEnhanceRequest, b);
-			Write(accessoryEnhanceRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1304, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(accessoryEnhanceRequest, writer);
+			Write(accessoryEnhanceRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		AssetListRequest assetListRequest = a.assetList;
+		AssetListRequest assetListRequest = instance.assetList;
 		if (assetListRequest != null)
 		{
 			// Field 1401 is the only field written from the 1400 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1401, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(assetListRequest, b);
-			Write(assetListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1401, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(assetListRequest, writer);
+			Write(assetListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		LoginBonusGetRequest loginBonusGetRequest = a.loginBonus;
+		LoginBonusGetRequest loginBonusGetRequest = instance.loginBonus;
 		if (loginBonusGetRequest != null)
 		{
 			// Field 1501 is the only field written from the 1500 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1501, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loginBonusGetRequest, b);
-			Write(loginBonusGetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1501, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loginBonusGetRequest, writer);
+			Write(loginBonusGetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		InvitationCountRequest invitationCountRequest = a.invitationCount;
+		InvitationCountRequest invitationCountRequest = instance.invitationCount;
 		if (invitationCountRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1601, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(invitationCountRequest, b);
-			Write(invitationCountRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1601, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(invitationCountRequest, writer);
+			Write(invitationCountRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		InvitationRegisterRequest invitationRegisterRequest = a.invitationRegister;
+		InvitationRegisterRequest invitationRegisterRequest = instance.invitationRegister;
 		if (invitationRegisterRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1602, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(invitationRegisterRequest, b);
-			Write(invitationRegisterRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1602, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(invitationRegisterRequest, writer);
+			Write(invitationRegisterRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MedalExchangeExchangeRequest medalExchangeExchangeRequest = a.medalExchange;
+		MedalExchangeExchangeRequest medalExchangeExchangeRequest = instance.medalExchange;
 		if (medalExchangeExchangeRequest != null)
 		{
 			// In the medal block the exchange request takes 1701 and the list request 1702, the
 			// reverse of the list-first order used by the other blocks.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1701, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(medalExchangeExchangeRequest, b);
-			Write(medalExchangeExchangeRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1701, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(medalExchangeExchangeRequest, writer);
+			Write(medalExchangeExchangeRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MedalExchangeListRequest medalExchangeListRequest = a.medalExchangeList;
+		MedalExchangeListRequest medalExchangeListRequest = instance.medalExchangeList;
 		if (medalExchangeListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1702, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(medalExchangeListRequest, b);
-			Write(medalExchangeListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1702, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(medalExchangeListRequest, writer);
+			Write(medalExchangeListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MaintenanceGetRequest maintenanceGetRequest = a.maintenanceGet;
+		MaintenanceGetRequest maintenanceGetRequest = instance.maintenanceGet;
 		if (maintenanceGetRequest != null)
 		{
 			// Field 1801 is the only field written from the 1800 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1801, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(maintenanceGetRequest, b);
-			Write(maintenanceGetRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1801, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(maintenanceGetRequest, writer);
+			Write(maintenanceGetRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		SerialRegisterRequest serialRegisterRequest = a.serialCodeRegister;
+		SerialRegisterRequest serialRegisterRequest = instance.serialCodeRegister;
 		if (serialRegisterRequest != null)
 		{
 			// Field 1901 is the only field written from the 1900 block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1901, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(serialRegisterRequest, b);
-			Write(serialRegisterRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1901, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(serialRegisterRequest, writer);
+			Write(serialRegisterRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MissionListRequest missionListRequest = a.missionList;
+		MissionListRequest missionListRequest = instance.missionList;
 		if (missionListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2001, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionListRequest, b);
-			Write(missionListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2001, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionListRequest, writer);
+			Write(missionListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MissionReceiveRequest missionReceiveRequest = a.missionReceive;
+		MissionReceiveRequest missionReceiveRequest = instance.missionReceive;
 		if (missionReceiveRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2002, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionReceiveRequest, b);
-			Write(missionReceiveRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2002, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionReceiveRequest, writer);
+			Write(missionReceiveRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		MissionUpdateSpecificMissionRequest missionUpdateSpecificMissionRequest = a.missionUpdateSpecificMission;
+		MissionUpdateSpecificMissionRequest missionUpdateSpecificMissionRequest = instance.missionUpdateSpecificMission;
 		if (missionUpdateSpecificMissionRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2003, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionUpdateSpecificMissionRequest, b);
-			Write(missionUpdateSpecificMissionRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2003, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionUpdateSpecificMissionRequest, writer);
+			Write(missionUpdateSpecificMissionRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		BannerListRequest bannerListRequest = a.bannerList;
+		BannerListRequest bannerListRequest = instance.bannerList;
 		if (bannerListRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2101, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(bannerListRequest, b);
-			Write(bannerListRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2101, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(bannerListRequest, writer);
+			Write(bannerListRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		TutorialUpdateRequest tutorialUpdateRequest = a.tutorialUpdate;
+		TutorialUpdateRequest tutorialUpdateRequest = instance.tutorialUpdate;
 		if (tutorialUpdateRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2201, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tutorialUpdateRequest, b);
-			Write(tutorialUpdateRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2201, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tutorialUpdateRequest, writer);
+			Write(tutorialUpdateRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		TutorialGetDemoDeckRequest tutorialGetDemoDeckRequest = a.tutorialGet;
+		TutorialGetDemoDeckRequest tutorialGetDemoDeckRequest = instance.tutorialGet;
 		if (tutorialGetDemoDeckRequest != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2202, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tutorialGetDemoDeckRequest, b);
-			Write(tutorialGetDemoDeckRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2202, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tutorialGetDemoDeckRequest, writer);
+			Write(tutorialGetDemoDeckRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		LoggerPatriotSkipRequest loggerPatriotSkipRequest = a.loggerPatriotSkip;
+		LoggerPatriotSkipRequest loggerPatriotSkipRequest = instance.loggerPatriotSkip;
 		if (loggerPatriotSkipRequest != null)
 		{
 			// This block starts at 2303; no fields 2301 or 2302 are written by this method.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2303, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loggerPatriotSkipRequest, b);
-			Write(loggerPatriotSkipRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2303, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(loggerPatriotSkipRequest, writer);
+			Write(loggerPatriotSkipRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		DebugInternalGiftRequest debugInternalGiftRequest = a.debugGift;
+		DebugInternalGiftRequest debugInternalGiftRequest = instance.debugGift;
 		if (debugInternalGiftRequest != null)
 		{
 			// Field 14001 stands well apart from the other blocks, which all stay below 2400.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14001, WireType.String, b);
-			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(debugInternalGiftRequest, b);
-			Write(debugInternalGiftRequest, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14001, WireType.String, writer);
+			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(debugInternalGiftRequest, writer);
+			Write(debugInternalGiftRequest, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 }
