@@ -12,20 +12,20 @@ public class AndroidMail
         string mimeType
     )
     {
-        using(AndroidJavaObject themeObj = new AndroidJavaObject ("jp.co.cyberagent.nativestudio.unity.AndroidMail"))
+        using(AndroidJavaObject mailObj = new AndroidJavaObject ("jp.co.cyberagent.nativestudio.unity.AndroidMail"))
         {
-            if (themeObj != null)
+            if (mailObj != null)
             {
                 // The static Java method is reached through a newly constructed instance, which
                 // the using block releases once the call returns.
-                themeObj.CallStatic("showMailComposerWithAttachment",
+                mailObj.CallStatic("showMailComposerWithAttachment",
                     attachmentFilePath,
                     toAddress,
                     subject,
                     body,
                     chooser,
                     mimeType);
-                themeObj.Dispose();
+                mailObj.Dispose();
             }
         }
     }

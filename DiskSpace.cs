@@ -11,9 +11,9 @@ public class DiskSpace
                 int blockSize = statFs.Call<int>("getBlockSize");
                 int availableBlocks = statFs.Call<int>("getAvailableBlocks");
 
-                // Both factors are widened first, so 4096 × 1,000,000 = 4,096,000,000 bytes fits
-                // instead of overflowing int.
-                return (long)blockSize * (long)availableBlocks;
+                // The first factor is widened, so the product is taken in long and
+                // 4096 × 1,000,000 = 4,096,000,000 bytes fits instead of overflowing int.
+                return (long)blockSize * availableBlocks;
             }
         }
     }
