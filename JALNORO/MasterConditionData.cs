@@ -20,19 +20,19 @@ namespace JALNORO
         {
             get
             {
-                uint targ_;
+                uint target;
                 // For conditionType 3 the target comes from dayOfWeek, and type is ignored.
                 if(conditionType == 3)
                 {
-                    targ_ = dayOfWeek;
+                    target = dayOfWeek;
                 }
                 else
                 {
-                    targ_ = type;
+                    target = type;
                 }
                 // Unchecked uint arithmetic. The result is cast even if the enum defines no such
                 // value.
-                return (Types.Condition.Type)(conditionType * 100 + targ_);
+                return (Types.Condition.Type)(conditionType * 100 + target);
             }
         }
 
