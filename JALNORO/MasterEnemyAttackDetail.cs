@@ -82,7 +82,7 @@ namespace JALNORO
         #endregion
         #region IMasterEnemyAttackDetail
         /// <summary>
-        /// Returns range cast to DebuffRange for every skill type.
+        /// Only DEBUFF skills read range as a debuff range. Every other type yields UNDEF.
         /// </summary>
         public Types.EnemyAttack.DebuffRange DebuffRange
         {
@@ -90,6 +90,7 @@ namespace JALNORO
           {
               if(SkillType != Types.EnemyAttack.SkillType.DEBUFF)
               {
+                  return Types.EnemyAttack.DebuffRange.UNDEF;
               }
 
               return ((Types.EnemyAttack.DebuffRange)range);
@@ -98,7 +99,7 @@ namespace JALNORO
         #endregion
         #region IMasterEnemyAttackDetail
         /// <summary>
-        /// Returns category cast to DebuffCategory for every skill type.
+        /// category counts as a debuff category only for DEBUFF. Every other type yields UNDEF.
         /// </summary>
         public Types.EnemyAttack.DebuffCategory DebuffCategory
         {
@@ -106,6 +107,7 @@ namespace JALNORO
           {
               if(SkillType != Types.EnemyAttack.SkillType.DEBUFF)
               {
+                  return Types.EnemyAttack.DebuffCategory.UNDEF;
               }
 
               return ((Types.EnemyAttack.DebuffCategory)category);

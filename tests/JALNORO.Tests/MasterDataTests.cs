@@ -37,6 +37,18 @@ namespace JALNORO.Tests
         }
 
         [Fact]
+        public void EnemyAttackDetailReadsDebuffRangeAndCategoryOnlyForADebuff()
+        {
+            var buff = new MasterEnemyAttackDetail { skillType = (uint)Types.EnemyAttack.SkillType.BUFF, range = 4, category = 5 };
+            Assert.Equal(Types.EnemyAttack.DebuffRange.UNDEF, buff.DebuffRange);
+            Assert.Equal(Types.EnemyAttack.DebuffCategory.UNDEF, buff.DebuffCategory);
+
+            var debuff = new MasterEnemyAttackDetail { skillType = (uint)Types.EnemyAttack.SkillType.DEBUFF, range = 4, category = 5 };
+            Assert.Equal(4u, (uint)debuff.DebuffRange);
+            Assert.Equal(5u, (uint)debuff.DebuffCategory);
+        }
+
+        [Fact]
         public void RelationLooksUpTheAdvantageBothWaysAndAnswersUndefForAMissingRow()
         {
             var relation = new MasterRelationParameter
