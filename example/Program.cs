@@ -47,9 +47,24 @@ static class Program
         envelope.SetRequest(request);
         byte[] bytes = Encode(envelope);
         var decoded = (APIRequest)Read(typeof(APIRequest), bytes);
-        Console.WriteLine(decoded.GetRequest(api));
+        Console.WriteLine(WithListsSet(decoded.GetRequest(api)));
         Console.WriteLine(System.Convert.ToBase64String(bytes));
         return 0;
+    }
+
+    // An empty list is not on the wire, so it decodes as null; the library prints a request only once its lists are set.
+    static IRequest WithListsSet(IRequest request)
+    {
+        object data = request.GetType().GetProperty("data").GetValue(request);
+        foreach (PropertyInfo property in data.GetType().GetProperties())
+        {
+            if (property.PropertyType.IsGenericType && property.PropertyType.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>)
+                && property.CanWrite && property.GetValue(data) == null)
+            {
+                property.SetValue(data, Activator.CreateInstance(property.PropertyType));
+            }
+        }
+        return request;
     }
 
     static object Convert(Type type, string text)
@@ -76,7 +91,7 @@ static class Program
         if (value is APIRequest requests)
         {
             foreach (API api in Enum.GetValues(typeof(API)))
-                if (requests.GetRequest(api) is IRequest request) Console.WriteLine(api + ": " + request);
+                if (requests.GetRequest(api) is IRequest request) Console.WriteLine(api + ": " + WithListsSet(request));
         }
         else if (value is APIResponse responses)
         {
