@@ -37,7 +37,7 @@ static class Program
         var api = (API)Enum.Parse(typeof(API), apiName, true);
         var envelope = new APIRequest();
         IRequest request = envelope.CreateRequest(api) ?? throw new ArgumentException("no request carries " + api);
-        object data = request.GetType().GetProperty("data").GetValue(request);
+        object data = DataOf(request);
         foreach (string field in fields)
         {
             string[] pair = field.Split(new[] { '=' }, 2);
@@ -55,11 +55,10 @@ static class Program
     // An empty list is not on the wire, so it decodes as null; the library prints a request only once its lists are set.
     static IRequest WithListsSet(IRequest request)
     {
-        object data = request.GetType().GetProperty("data").GetValue(request);
+        object data = DataOf(request);
         foreach (PropertyInfo property in data.GetType().GetProperties())
         {
-            if (property.PropertyType.IsGenericType && property.PropertyType.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>)
-                && property.CanWrite && property.GetValue(data) == null)
+            if (IsList(property.PropertyType) && property.CanWrite && property.GetValue(data) == null)
             {
                 property.SetValue(data, Activator.CreateInstance(property.PropertyType));
             }
@@ -67,9 +66,13 @@ static class Program
         return request;
     }
 
+    static object DataOf(IRequest request) => request.GetType().GetProperty("data").GetValue(request);
+
+    static bool IsList(Type type) => type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>);
+
     static object Convert(Type type, string text)
     {
-        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>))
+        if (IsList(type))
         {
             var list = (IList)Activator.CreateInstance(type);
             foreach (string item in text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
